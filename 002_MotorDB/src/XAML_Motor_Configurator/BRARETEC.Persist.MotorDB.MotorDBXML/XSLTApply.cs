@@ -1,0 +1,40 @@
+using System;
+using System.IO;
+using System.Xml;
+
+using Saxon.Api;
+
+namespace BRARETEC.Persist.MotorDB.MotorDBXML {
+    public class XSLTApply {
+        public static bool TransformXML(string xsltFile, string inputXML, string outputXML, out string sError) {
+            bool returnStatus = true;
+            try {
+                sError = string.Empty;
+
+                Processor processor = new Processor();
+
+                var textReader = new StreamReader(xsltFile);
+                var compiler = processor.NewXsltCompiler();
+
+                XsltTransformer transformFile = compiler.Compile(textReader).Load();
+
+                var builder = processor.NewDocumentBuilder();
+                builder.BaseUri = new Uri("file:///c:/");
+
+                TextReader sr = new StreamReader(inputXML);
+                XdmNode input = builder.Build(sr);
+
+                transformFile.InitialContextNode = input;
+                DomDestination outXML = new DomDestination(new XmlDocument());
+
+                transformFile.Run(outXML);
+                outXML.XmlDocument.Save(outputXML);
+            }
+            catch (Exception ex) {
+                returnStatus = false;
+                sError = ex.ToString();
+            }
+            return returnStatus;
+        }
+    }
+}
