@@ -1,12 +1,13 @@
 using System.Xml.Serialization;
+using BRARETEC.Persist.MotorDB;
 
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/motordb")]
-[System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.example/motordb", IsNullable=false)]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.a-m-c.com/motordb")]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.a-m-c.com/motordb", IsNullable=false)]
 public partial class motordb {
     private System.Collections.Generic.List<MotorManufacturer> motorManufacturerField;
     private double schemaVersionField;
@@ -39,7 +40,7 @@ public partial class motordb {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/motordb")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.a-m-c.com/motordb")]
 public partial class MotorManufacturer {
     private System.Collections.Generic.List<MotorModel> motorModelField;
     private string nameField;
@@ -72,7 +73,7 @@ public partial class MotorManufacturer {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/motordb")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.a-m-c.com/motordb")]
 public partial class MotorModel {
     private Halls hallsField;
     private MotorType motorTypeField;
@@ -129,7 +130,7 @@ public partial class MotorModel {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/motordb")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.a-m-c.com/motordb")]
 public partial class Halls {
     private PhaseAngle hallPhaseField;
     
@@ -181,7 +182,7 @@ public partial class Halls {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/motordb")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.a-m-c.com/motordb")]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(SinCos))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(Hiperface))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(BiSSC))]
@@ -224,7 +225,7 @@ public abstract partial class FeedbackType {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/motordb")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.a-m-c.com/motordb")]
 public partial class SinCos : FeedbackType {
     private bool hasHallsField;
     private bool encoderIndexField;
@@ -346,7 +347,7 @@ public partial class SinCos : FeedbackType {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/motordb")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.a-m-c.com/motordb")]
 public partial class Hiperface : FeedbackType {
     private int absoluteRangeField;
     
@@ -484,7 +485,7 @@ public partial class Hiperface : FeedbackType {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(TypeName="SSI", Namespace="http://schemas.example/motordb")]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName="SSI", Namespace="http://www.a-m-c.com/motordb")]
 public partial class SSI : FeedbackType {
     private int resolutionField;
     
@@ -776,7 +777,7 @@ public partial class SSI : FeedbackType {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(TypeName="BiSS-C", Namespace="http://schemas.example/motordb")]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName="BiSS-C", Namespace="http://www.a-m-c.com/motordb")]
 public partial class BiSSC : FeedbackType {
     private int resolutionField;
     
@@ -1068,7 +1069,7 @@ public partial class BiSSC : FeedbackType {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/motordb")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.a-m-c.com/motordb")]
 public partial class Tamagawa : FeedbackType {
     private int singleTurnDataField;
     

@@ -4,7 +4,7 @@ namespace BRARETEC.Persist.MotorDB
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.motordb.example/motordb")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.a-m-c.com/motordb")]
     public partial class IncrementalEncoder : FeedbackType {
         
         private bool hasHallsField;

@@ -11,7 +11,7 @@ namespace BRARETEC.Persist.MotorDB
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PermanentMagnetBrushless))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PermanentMagnetBrush))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VoiceCoil))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.motordb.example/motordb")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.a-m-c.com/motordb")]
     public abstract partial class MotorType
     {
 

@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using BRARETEC.Persist.MotorDB;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
 [System.SerializableAttribute()]
