@@ -121,13 +121,13 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
             }
             if (apply == false)
             {
-                resultFile = string.Format("{0}\\output.xml", directory);
+                resultFile = Path.Combine(directory, "output.xml");
                 // Apply all the needed XLSTs to get the DB to the Current Version
                 for (; fVerNum < MotorDBIO.XMLVersion; fVerNum += 0.1f)
                 {
                     string rFile;
                     string xFile = string.Format("{0:0.0}", fVerNum);
-                    XSLTApply.TransformXML(string.Format("{0}\\library{1}.xslt", directory, xFile.Replace('.', '_')), fileName, resultFile, out rFile);
+                    XSLTApply.TransformXML(Path.Combine(directory, string.Format("library{0}.xslt", xFile.Replace('.', '_'))), fileName, resultFile, out rFile);
                 }
             }
         }
