@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using braretec.motion.fieldbus.fieldbusdotnet;
 
 namespace braretec.motion.fieldbus.fieldbusdotnet
@@ -11,6 +12,17 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
         protected unsafe IEnumerateDevices* m_pEnumDevsIfc;
         private unsafe HINSTANCE__* m_hIfcDLL;
         private unsafe HINSTANCE__* m_hIfcEnumDevsDLL;
+
+        ~CommInterface() { Dispose(false); }
+
+        private unsafe void Destroy()
+        {
+            IEnumerateDevices.Free(ref m_pEnumDevsIfc);
+            m_pInterface = null;
+            m_pLogger = null;
+            HINSTANCE__.Free(ref m_hIfcDLL);
+            HINSTANCE__.Free(ref m_hIfcEnumDevsDLL);
+        }
 
         private unsafe void ReleaseOnFinalize()
         {
@@ -56,7 +68,7 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
             m_uiAddress = p_uiAddress;
         }
 
-        public override void DescribePort(string p_rsPort)
+        public override void DescribePort(ref string p_rsPort)
         {
         }
 
@@ -75,7 +87,7 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
     {
         private IfcType m_eType;
 
-        public abstract void DescribePort(string p_rsPort);
+        public abstract void DescribePort(ref string p_rsPort);
         public abstract void InterpretPort(string p_sPort);
 
         public CommChannel(IfcType p_eType)
@@ -120,7 +132,7 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
             m_uiNetwork = p_uiAddress;
         }
 
-        public override void DescribePort(string p_rsPort)
+        public override void DescribePort(ref string p_rsPort)
         {
         }
 
@@ -131,13 +143,20 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
 
     public sealed partial class RS232CommChannel : RSCommChannel
     {
+        public RS232CommChannel() : base(IfcType.RS232) { }
     };
     public sealed partial class RS485CommChannel : RSCommChannel
     {
+        public RS485CommChannel() : base(IfcType.RS485) { }
     };
     public sealed partial class USBCommChannel : SerialCommChannel
     {
         protected int m_iDeviceID;
+
+        public USBCommChannel() : base(IfcType.USB)
+        {
+            m_iDeviceID = -1;
+        }
 
         public int GetDeviceID()
         {
@@ -149,7 +168,7 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
             m_iDeviceID = p_iDeviceID;
         }
 
-        public override void DescribePort(string p_rsPort)
+        public override void DescribePort(ref string p_rsPort)
         {
             if (m_iDeviceID != -1)
             {
@@ -167,6 +186,21 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
     {
         protected unsafe IEnumerateDevices* m_pEnumDevs;
         private unsafe HINSTANCE__* m_hIfcDLL;
+
+        public unsafe EnumerateDevices(string p_rcsDllPath)
+        {
+            m_hIfcDLL = (HINSTANCE__*)NativeLibrary.Load(p_rcsDllPath);
+            var pfnCreate = (delegate* unmanaged[Cdecl]<IEnumerateDevices*>)NativeLibrary.GetExport((IntPtr)m_hIfcDLL, "CreateEnumerateDevices");
+            m_pEnumDevs = pfnCreate();
+        }
+
+        ~EnumerateDevices() { Dispose(false); }
+
+        private unsafe void Destroy()
+        {
+            IEnumerateDevices.Free(ref m_pEnumDevs);
+            HINSTANCE__.Free(ref m_hIfcDLL);
+        }
 
         public abstract List<CommChannel> GetDevices();
 
@@ -254,13 +288,15 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
     {
         private string m_sPort;
 
+        public RSCommChannel(IfcType p_eType) : base(p_eType) { }
+
         public string Port
         {
             get { return m_sPort; }
             set { m_sPort = value; }
         }
 
-        public override void DescribePort(string p_rsPort)
+        public override void DescribePort(ref string p_rsPort)
         {
         }
         public override void InterpretPort(string p_sPort)

@@ -18,5 +18,19 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
             baudRateMap.Add(230400, SerialBaudRate.SCR_230400);
             baudRateMap.Add(460800, SerialBaudRate.SCR_460800);
         }
+
+        public override unsafe List<CommChannel> GetDevices()
+        {
+            List<CommChannel> devices = new List<CommChannel>();
+            int iCount = m_pEnumDevs->GetDeviceCount(m_pEnumDevs);
+            for (int i = 0; i < iCount; i++)
+            {
+                USBCommChannel channel = new USBCommChannel();
+                channel.SetDeviceID(m_pEnumDevs->GetDeviceID(m_pEnumDevs, i));
+                channel.BaudRate = baudRateMap[m_pEnumDevs->GetBaudRate(m_pEnumDevs, i)];
+                devices.Add(channel);
+            }
+            return devices;
+        }
     }
 }
