@@ -17,6 +17,7 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
             baudRateMap.Add(115200, SerialBaudRate.SCR_115200);
             baudRateMap.Add(230400, SerialBaudRate.SCR_230400);
             baudRateMap.Add(460800, SerialBaudRate.SCR_460800);
+            baudRateMap.Add(921600, SerialBaudRate.SCR_921600);
         }
 
         public override unsafe List<CommChannel> GetDevices()

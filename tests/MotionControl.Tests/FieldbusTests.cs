@@ -14,14 +14,14 @@ namespace MotionControl.Tests
         [Fact]
         public void USBDevicesReportsEachDeviceOfTheDll()
         {
-            File.WriteAllText("usbdevices.txt", "7 115200\n12 9600\n");
+            File.WriteAllText("usbdevices.txt", "7 115200\n12 9600\n9 921600\n");
             USBDevices devices = new USBDevices(s_sDllPath);
             try
             {
                 USBCommChannel[] channels = devices.GetDevices().Cast<USBCommChannel>().ToArray();
 
-                Assert.Equal(new[] { 7, 12 }, channels.Select(c => c.GetDeviceID()));
-                Assert.Equal(new[] { SerialBaudRate.SCR_115200, SerialBaudRate.SCR_9600 }, channels.Select(c => c.BaudRate));
+                Assert.Equal(new[] { 7, 12, 9 }, channels.Select(c => c.GetDeviceID()));
+                Assert.Equal(new[] { SerialBaudRate.SCR_115200, SerialBaudRate.SCR_9600, SerialBaudRate.SCR_921600 }, channels.Select(c => c.BaudRate));
                 Assert.All(channels, c => Assert.Equal(IfcType.USB, c.GetType()));
             }
             finally
