@@ -68,6 +68,11 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
             m_uiAddress = p_uiAddress;
         }
 
+        public override bool SupportsCANOpen()
+        {
+            return true;
+        }
+
         public override void DescribePort(ref string p_rsPort)
         {
         }

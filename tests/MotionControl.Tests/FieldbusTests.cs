@@ -36,6 +36,7 @@ namespace MotionControl.Tests
         public void ChannelsReportTypeAndPort()
         {
             Assert.Equal(IfcType.CAN, new CANOpenCommChannel().GetType());
+            Assert.True(new CANOpenCommChannel().SupportsCANOpen());
             Assert.Equal(IfcType.Ethernet, new EthernetCommChannel().GetType());
             RS232CommChannel rs232 = new RS232CommChannel();
             RS485CommChannel rs485 = new RS485CommChannel();
