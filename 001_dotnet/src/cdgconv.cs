@@ -183,7 +183,7 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
 
         public override void InterpretPort(string p_rsPort)
         {
-            m_iDeviceID = 0;
+            m_iDeviceID = int.Parse(p_rsPort);
         }
     };
 

@@ -54,6 +54,9 @@ namespace MotionControl.Tests
             usb.SetDeviceID(3);
             usb.DescribePort(ref sPort);
             Assert.Equal("3", sPort);
+            USBCommChannel interpreted = new USBCommChannel();
+            interpreted.InterpretPort(sPort);
+            Assert.Equal(3, interpreted.GetDeviceID());
         }
 
         private unsafe class HeldInterface : CommInterface
