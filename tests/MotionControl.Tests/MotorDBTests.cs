@@ -117,7 +117,8 @@ namespace MotionControl.Tests
             MotorDBIO writer = new MotorDBIO();
             writer.UserDB = db;
 
-            writer.WriteToFile(Path.Combine(m_sDir, "user.xml"));
+            Assert.True(writer.WriteToFile(Path.Combine(m_sDir, "user.xml")));
+            Assert.False(writer.WriteToFile(Path.Combine(m_sDir, "missing", "user.xml")));
             MotorDBIO reader = new MotorDBIO();
             string sError;
             Assert.True(reader.ReadXMLFiles(m_sDir, out sError));

@@ -20,7 +20,7 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
         public MotorDBIO() {
         }
 
-        public void WriteToFile(string fileName) {
+        public bool WriteToFile(string fileName) {
             try {
                 XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
                 ns.Add("mdb", "http://www.a-m-c.com/motordb");
@@ -29,9 +29,11 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
                 StreamWriter writer = new StreamWriter(fileName);
                 Xml_Serializer.Serialize(writer, _userDB, ns);
                 writer.Close();
+                return true;
             }
             catch (Exception ex) {
                 Console.WriteLine(ex.ToString());
+                return false;
             }
         }
 
