@@ -148,6 +148,8 @@ namespace MotionControl.Tests
 
             Assert.True(XSLTApply.TransformXML(sXslt, sInput, sOutput, out sError));
             Assert.Equal("<out>42</out>", File.ReadAllText(sOutput));
+            new FileStream(sXslt, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+            new FileStream(sInput, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
 
             Assert.False(XSLTApply.TransformXML(Path.Combine(m_sDir, "none.xslt"), sInput, sOutput, out sError));
             Assert.Contains("none.xslt", sError);

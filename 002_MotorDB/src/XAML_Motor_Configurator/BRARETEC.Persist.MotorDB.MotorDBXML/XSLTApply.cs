@@ -13,7 +13,7 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML {
 
                 Processor processor = new Processor();
 
-                var textReader = new StreamReader(xsltFile);
+                using var textReader = new StreamReader(xsltFile);
                 var compiler = processor.NewXsltCompiler();
 
                 XsltTransformer transformFile = compiler.Compile(textReader).Load();
@@ -21,8 +21,10 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML {
                 var builder = processor.NewDocumentBuilder();
                 builder.BaseUri = new Uri("file:///c:/");
 
-                TextReader sr = new StreamReader(inputXML);
-                XdmNode input = builder.Build(sr);
+                XdmNode input;
+                using (TextReader sr = new StreamReader(inputXML)) {
+                    input = builder.Build(sr);
+                }
 
                 transformFile.InitialContextNode = input;
                 DomDestination outXML = new DomDestination(new XmlDocument());
