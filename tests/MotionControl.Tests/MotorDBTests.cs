@@ -57,6 +57,21 @@ namespace MotionControl.Tests
         }
 
         [Fact]
+        public void ReadXMLFilesSkipsAndReportsEachUnreadableFile()
+        {
+            Write("a.xml", Database("1.1", Manufacturer("Acme", "M1")));
+            Write("bad1.xml", Database("1.1", Manufacturer("Bad", "B1")).Replace("3.5", "fast"));
+            Write("bad2.xml", Database("1.1", Manufacturer("Bad", "B2")).Replace("3.5", "fast"));
+            MotorDBIO io = new MotorDBIO();
+
+            string sError;
+            Assert.True(io.ReadXMLFiles(m_sDir, out sError));
+
+            Assert.Equal("Acme", Assert.Single(io.AMCDB.MotorManufacturer).Name);
+            Assert.Equal(2, sError.Split("There is an error in XML document").Length - 1);
+        }
+
+        [Fact]
         public void ReadXMLFilesOfMissingFolderFails()
         {
             string sError;
@@ -156,11 +171,9 @@ namespace MotionControl.Tests
         }
 
         [Fact]
-        public void MalformedFileDeserializesEmpty()
+        public void MalformedFileIsNotDeserializedAsAnEmptyDatabase()
         {
-            motordb db = new MotorDBIO().DeserializeDBFile(Write("bad.xml", "<mdb:motordb"));
-            Assert.NotNull(db);
-            Assert.Null(db.MotorManufacturer);
+            Assert.Throws<InvalidOperationException>(() => new MotorDBIO().DeserializeDBFile(Write("bad.xml", "<mdb:motordb")));
         }
     }
 }

@@ -71,10 +71,14 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
                     _userDB = null;
                     _braretecDB = null;
                     motordb tempDB;
+                    string sFileError;
 
                     foreach(FileInfo FI in Files) {
                         if(FI.Name != "output.xml") {
-                            tempDB = ReadXMLFileApplyXLST(FI.FullName, out sError);
+                            tempDB = ReadXMLFileApplyXLST(FI.FullName, out sFileError);
+                            if (sFileError.Length > 0) {
+                                sError += sFileError + Environment.NewLine;
+                            }
                             if (tempDB != null) {
                                 if (FI.Name == "user.xml") {
                                     _userDB = tempDB;
@@ -147,8 +151,8 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
                 dbReturn = (motordb)Xml_Deserializer.Deserialize(streamReader);
             }
             catch (Exception ex) {
-                dbReturn = new motordb();
                 Console.WriteLine(ex.ToString());
+                throw;
             }
             finally {
                 streamReader.Close();
