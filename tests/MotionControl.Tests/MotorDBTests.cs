@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using BRARETEC.Persist.MotorDB;
@@ -34,6 +35,16 @@ namespace MotionControl.Tests
             return "<MotorManufacturer Name=\"" + p_sName + "\">"
                 + string.Concat(p_asModels.Select(m => "<MotorModel Name=\"" + m + "\"><MotorType xsi:type=\"mdb:Stepper\"><Inertia>3.5</Inertia></MotorType></MotorModel>"))
                 + "</MotorManufacturer>";
+        }
+
+        private string WriteStylesheet(string p_sFromVersion, string p_sToVersion, string p_sFromName, string p_sToName)
+        {
+            return Write("library" + p_sFromVersion.Replace('.', '_') + ".xslt",
+                "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\">"
+                + "<xsl:template match=\"@schemaVersion\"><xsl:attribute name=\"schemaVersion\">" + p_sToVersion + "</xsl:attribute></xsl:template>"
+                + "<xsl:template match=\"@Name[.='" + p_sFromName + "']\"><xsl:attribute name=\"Name\">" + p_sToName + "</xsl:attribute></xsl:template>"
+                + "<xsl:template match=\"@*|node()\"><xsl:copy><xsl:apply-templates select=\"@*|node()\"/></xsl:copy></xsl:template>"
+                + "</xsl:stylesheet>");
         }
 
         [Fact]
@@ -82,12 +93,7 @@ namespace MotionControl.Tests
         [Fact]
         public void OlderSchemaIsMigratedByTheFolderStylesheet()
         {
-            Write("library1_0.xslt",
-                "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\">"
-                + "<xsl:template match=\"@schemaVersion\"><xsl:attribute name=\"schemaVersion\">1.1</xsl:attribute></xsl:template>"
-                + "<xsl:template match=\"@Name[.='Old']\"><xsl:attribute name=\"Name\">Migrated</xsl:attribute></xsl:template>"
-                + "<xsl:template match=\"@*|node()\"><xsl:copy><xsl:apply-templates select=\"@*|node()\"/></xsl:copy></xsl:template>"
-                + "</xsl:stylesheet>");
+            WriteStylesheet("1.0", "1.1", "Old", "Migrated");
             string sOld = Write("old.xml", Database("1.0", Manufacturer("Old", "M1")));
             string sCurrent = Write("current.xml", Database("1.1", Manufacturer("Old", "M1")));
             MotorDBIO io = new MotorDBIO();
@@ -104,6 +110,49 @@ namespace MotionControl.Tests
             Assert.True(File.Exists(Path.Combine(m_sDir, "output.xml")));
 
             Assert.Null(io.ReadXMLFileApplyXLST(Write("db.txt", Database("1.1", "")), out sError));
+        }
+
+        [Fact]
+        public void MigrationStepsFollowEachOtherAndAFailedStepIsReported()
+        {
+            WriteStylesheet("0.9", "1.0", "Older", "Old");
+            WriteStylesheet("1.0", "1.1", "Old", "Migrated");
+            MotorDBIO io = new MotorDBIO();
+            string sError;
+
+            motordb migrated = io.ReadXMLFileApplyXLST(Write("older.xml", Database("0.9", Manufacturer("Older", "M1"))), out sError);
+            Assert.Equal(1.1, migrated.schemaVersion);
+            Assert.Equal("Migrated", migrated.MotorManufacturer[0].Name);
+
+            Assert.Null(io.ReadXMLFileApplyXLST(Write("oldest.xml", Database("0.8", Manufacturer("Older", "M1"))), out sError));
+            Assert.Contains("library0_8.xslt", sError);
+        }
+
+        [Fact]
+        public void SchemaVersionIsReadWithoutItsAttributeAndWhateverTheCulture()
+        {
+            WriteStylesheet("1.0", "1.1", "Old", "Migrated");
+            MotorDBIO io = new MotorDBIO();
+            string sError;
+
+            motordb unversioned = io.ReadXMLFileApplyXLST(Write("unversioned.xml",
+                "<mdb:motordb xmlns:mdb=\"http://www.a-m-c.com/motordb\"><MotorManufacturer Name=\"Old\"/></mdb:motordb>"), out sError);
+            Assert.Equal("Old", unversioned.MotorManufacturer[0].Name);
+
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo comma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            comma.NumberFormat.NumberDecimalSeparator = ",";
+            comma.NumberFormat.NumberGroupSeparator = ".";
+            CultureInfo.CurrentCulture = comma;
+            try
+            {
+                motordb migrated = io.ReadXMLFileApplyXLST(Write("old.xml", Database("1.0", Manufacturer("Old", "M1"))), out sError);
+                Assert.Equal("Migrated", migrated.MotorManufacturer[0].Name);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

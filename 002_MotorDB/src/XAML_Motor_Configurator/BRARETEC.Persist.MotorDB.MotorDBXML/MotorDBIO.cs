@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Xml;
@@ -116,11 +117,11 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
                 {
                     // Skip to the motordb node
                     xr.ReadToFollowing("mdb:motordb");
-                    verNum = xr.GetAttribute("schemaVersion");
+                    verNum = xr.GetAttribute("schemaVersion") ?? verNum;
                 }
                 sr.Close();
             }
-            float fVerNum = float.Parse(verNum);
+            float fVerNum = float.Parse(verNum, CultureInfo.InvariantCulture);
             if (fVerNum == -1 || fVerNum >= MotorDBIO.XMLVersion)
             {
                 apply = true;
@@ -132,8 +133,11 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
                 for (; fVerNum < MotorDBIO.XMLVersion; fVerNum += 0.1f)
                 {
                     string rFile;
-                    string xFile = string.Format("{0:0.0}", fVerNum);
-                    XSLTApply.TransformXML(Path.Combine(directory, string.Format("library{0}.xslt", xFile.Replace('.', '_'))), fileName, resultFile, out rFile);
+                    string xFile = string.Format(CultureInfo.InvariantCulture, "{0:0.0}", fVerNum);
+                    if (!XSLTApply.TransformXML(Path.Combine(directory, string.Format("library{0}.xslt", xFile.Replace('.', '_'))), fileName, resultFile, out rFile)) {
+                        throw new InvalidOperationException(rFile);
+                    }
+                    fileName = resultFile;
                 }
             }
         }
