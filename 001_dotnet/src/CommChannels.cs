@@ -132,9 +132,9 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
             return m_uiNetwork;
         }
 
-        public void SetNetwork(uint p_uiAddress)
+        public void SetNetwork(uint p_uiNetwork)
         {
-            m_uiNetwork = p_uiAddress;
+            m_uiNetwork = p_uiNetwork;
         }
 
         public override void DescribePort(ref string p_rsPort)
@@ -181,9 +181,9 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
             }
         }
 
-        public override void InterpretPort(string p_rsPort)
+        public override void InterpretPort(string p_sPort)
         {
-            m_iDeviceID = int.Parse(p_rsPort);
+            m_iDeviceID = int.Parse(p_sPort);
         }
     };
 
