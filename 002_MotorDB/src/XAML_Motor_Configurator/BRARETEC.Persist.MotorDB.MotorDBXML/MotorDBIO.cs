@@ -107,7 +107,7 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
 
         private void CheckApplyXSLT(string directory, string fileName, out string resultFile)
         {
-            bool apply = false;
+            bool isCurrent = false;
             string verNum = "-1.0";
             resultFile = fileName;
             using (StreamReader sr = new StreamReader(fileName))
@@ -124,18 +124,18 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
             float fVerNum = float.Parse(verNum, CultureInfo.InvariantCulture);
             if (fVerNum == -1 || fVerNum >= MotorDBIO.XMLVersion)
             {
-                apply = true;
+                isCurrent = true;
             }
-            if (apply == false)
+            if (isCurrent == false)
             {
                 resultFile = Path.Combine(directory, "output.xml");
                 // Apply all the needed XLSTs to get the DB to the Current Version
                 for (; fVerNum < MotorDBIO.XMLVersion; fVerNum += 0.1f)
                 {
-                    string rFile;
-                    string xFile = string.Format(CultureInfo.InvariantCulture, "{0:0.0}", fVerNum);
-                    if (!XSLTApply.TransformXML(Path.Combine(directory, string.Format("library{0}.xslt", xFile.Replace('.', '_'))), fileName, resultFile, out rFile)) {
-                        throw new InvalidOperationException(rFile);
+                    string sTransformError;
+                    string sVersion = string.Format(CultureInfo.InvariantCulture, "{0:0.0}", fVerNum);
+                    if (!XSLTApply.TransformXML(Path.Combine(directory, string.Format("library{0}.xslt", sVersion.Replace('.', '_'))), fileName, resultFile, out sTransformError)) {
+                        throw new InvalidOperationException(sTransformError);
                     }
                     fileName = resultFile;
                 }

@@ -16,7 +16,7 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML {
                 using var textReader = new StreamReader(xsltFile);
                 var compiler = processor.NewXsltCompiler();
 
-                XsltTransformer transformFile = compiler.Compile(textReader).Load();
+                XsltTransformer transformer = compiler.Compile(textReader).Load();
 
                 var builder = processor.NewDocumentBuilder();
                 builder.BaseUri = new Uri("file:///c:/");
@@ -26,10 +26,10 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML {
                     input = builder.Build(sr);
                 }
 
-                transformFile.InitialContextNode = input;
+                transformer.InitialContextNode = input;
                 DomDestination outXML = new DomDestination(new XmlDocument());
 
-                transformFile.Run(outXML);
+                transformer.Run(outXML);
                 outXML.XmlDocument.Save(outputXML);
             }
             catch (Exception ex) {
