@@ -42,9 +42,9 @@ namespace braretec.persist.motordb.motordbxmlwrapper
         internal static VelocityDivider ToManagedVelocityDivider(motordbio.VelocityDivider vd)
         {
             int value = (int)vd;
-            if (value < 0 || value > 8)
+            if (value < 0 || value > (int)motordbio.VelocityDivider.Item256)
             {
-                value = 9;
+                value = (int)VelocityDivider.Item512;
             }
             return (VelocityDivider)value;
         }
@@ -52,9 +52,9 @@ namespace braretec.persist.motordb.motordbxmlwrapper
         internal static Interpolation ToManagedInterpolation(motordbio.Interpolation interpolation)
         {
             int value = (int)interpolation;
-            if (value < 0 || value > 8)
+            if (value < 0 || value > (int)motordbio.Interpolation.Item256)
             {
-                value = 9;
+                value = (int)Interpolation.Item512;
             }
             return (Interpolation)value;
         }
@@ -62,9 +62,9 @@ namespace braretec.persist.motordb.motordbxmlwrapper
         internal static motordbio.VelocityDivider ToNativeVelocityDivider(VelocityDivider vd)
         {
             int value = (int)vd;
-            if (value < 0 || value > 8)
+            if (value < 0 || value > (int)motordbio.VelocityDivider.Item256)
             {
-                value = 0;
+                value = (int)motordbio.VelocityDivider.Item1;
             }
             return (motordbio.VelocityDivider)value;
         }
@@ -72,21 +72,21 @@ namespace braretec.persist.motordb.motordbxmlwrapper
         internal static motordbio.Interpolation ToNativeInterpolation(Interpolation interpolation)
         {
             int value = (int)interpolation;
-            if (value < 0 || value > 8)
+            if (value < 0 || value > (int)motordbio.Interpolation.Item256)
             {
-                value = 0;
+                value = (int)motordbio.Interpolation.Item1;
             }
             return (motordbio.Interpolation)value;
         }
 
         internal static motordbio.FeedbackPolarity ToNativeFeedbackPolarity(FeedbackPolarity fp)
         {
-            return (motordbio.FeedbackPolarity)((int)fp != 0 ? 1 : 0);
+            return fp != FeedbackPolarity.Standard ? motordbio.FeedbackPolarity.Inverted : motordbio.FeedbackPolarity.Standard;
         }
 
         internal static motordbio.MotorBrake ToNativeMotorBrake(MotorBrake mb)
         {
-            return (motordbio.MotorBrake)((int)mb != 0 ? 1 : 0);
+            return mb != MotorBrake.On ? motordbio.MotorBrake.Off : motordbio.MotorBrake.On;
         }
     }
 }
