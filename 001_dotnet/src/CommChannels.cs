@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using braretec.motion.fieldbus.fieldbusdotnet;
 
 namespace braretec.motion.fieldbus.fieldbusdotnet
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using braretec.motion.fieldbus.fieldbusdotnet;
 
 namespace braretec.motion.fieldbus.fieldbusdotnet
 {

@@ -1,5 +1,3 @@
-using BRARETEC.Persist.MotorDB;
-
 namespace BRARETEC.Persist.MotorDB
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
