@@ -17,10 +17,7 @@ namespace braretec.persist.motordb.motordbxmlwrapper
 
         public static void DestroyInstance()
         {
-            if (instance != null)
-            {
-                instance = null;
-            }
+            instance = null;
         }
 
         internal static void ClearManagedDB(global::motordb managedDB)
