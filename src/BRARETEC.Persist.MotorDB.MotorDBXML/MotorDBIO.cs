@@ -119,7 +119,6 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
                     xr.ReadToFollowing("mdb:motordb");
                     verNum = xr.GetAttribute("schemaVersion") ?? verNum;
                 }
-                sr.Close();
             }
             float fVerNum = float.Parse(verNum, CultureInfo.InvariantCulture);
             if (fVerNum == -1 || fVerNum >= MotorDBIO.XMLVersion)
