@@ -176,7 +176,7 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
         {
             if (m_iDeviceID != -1)
             {
-                p_rsPort = string.Format("{0}", m_iDeviceID);
+                p_rsPort = m_iDeviceID.ToString();
             }
         }
 
