@@ -40,7 +40,7 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
 
         public motordb UserDB { get { return _userDB; } set { _userDB = value; } }
         public motordb AMCDB { get { return _braretecDB; } set { _braretecDB = value; } }
-        public motordb ReadXMLFileApplyXLST(string fileName, out string sError)
+        public motordb ReadXMLFileApplyXSLT(string fileName, out string sError)
         {
             try {
                 sError = string.Empty;
@@ -76,7 +76,7 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
 
                     foreach(FileInfo FI in Files) {
                         if(FI.Name != "output.xml") {
-                            tempDB = ReadXMLFileApplyXLST(FI.FullName, out sFileError);
+                            tempDB = ReadXMLFileApplyXSLT(FI.FullName, out sFileError);
                             if (sFileError.Length > 0) {
                                 sError += sFileError + Environment.NewLine;
                             }
@@ -128,7 +128,7 @@ namespace BRARETEC.Persist.MotorDB.MotorDBXML
             if (isCurrent == false)
             {
                 resultFile = Path.Combine(directory, "output.xml");
-                // Apply all the needed XLSTs to get the DB to the Current Version
+                // Apply all the needed XSLTs to get the DB to the Current Version
                 for (; fVerNum < MotorDBIO.XMLVersion; fVerNum += 0.1f)
                 {
                     string sTransformError;

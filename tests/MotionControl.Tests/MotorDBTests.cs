@@ -99,17 +99,17 @@ namespace MotionControl.Tests
             MotorDBIO io = new MotorDBIO();
             string sError;
 
-            motordb current = io.ReadXMLFileApplyXLST(sCurrent, out sError);
+            motordb current = io.ReadXMLFileApplyXSLT(sCurrent, out sError);
             Assert.Equal("Old", current.MotorManufacturer[0].Name);
             Assert.False(File.Exists(Path.Combine(m_sDir, "output.xml")));
 
-            motordb migrated = io.ReadXMLFileApplyXLST(sOld, out sError);
+            motordb migrated = io.ReadXMLFileApplyXSLT(sOld, out sError);
             Assert.Equal(string.Empty, sError);
             Assert.Equal(1.1, migrated.schemaVersion);
             Assert.Equal("Migrated", migrated.MotorManufacturer[0].Name);
             Assert.True(File.Exists(Path.Combine(m_sDir, "output.xml")));
 
-            Assert.Null(io.ReadXMLFileApplyXLST(Write("db.txt", Database("1.1", "")), out sError));
+            Assert.Null(io.ReadXMLFileApplyXSLT(Write("db.txt", Database("1.1", "")), out sError));
         }
 
         [Fact]
@@ -120,11 +120,11 @@ namespace MotionControl.Tests
             MotorDBIO io = new MotorDBIO();
             string sError;
 
-            motordb migrated = io.ReadXMLFileApplyXLST(Write("older.xml", Database("0.9", Manufacturer("Older", "M1"))), out sError);
+            motordb migrated = io.ReadXMLFileApplyXSLT(Write("older.xml", Database("0.9", Manufacturer("Older", "M1"))), out sError);
             Assert.Equal(1.1, migrated.schemaVersion);
             Assert.Equal("Migrated", migrated.MotorManufacturer[0].Name);
 
-            Assert.Null(io.ReadXMLFileApplyXLST(Write("oldest.xml", Database("0.8", Manufacturer("Older", "M1"))), out sError));
+            Assert.Null(io.ReadXMLFileApplyXSLT(Write("oldest.xml", Database("0.8", Manufacturer("Older", "M1"))), out sError));
             Assert.Contains("library0_8.xslt", sError);
         }
 
@@ -135,7 +135,7 @@ namespace MotionControl.Tests
             MotorDBIO io = new MotorDBIO();
             string sError;
 
-            motordb unversioned = io.ReadXMLFileApplyXLST(Write("unversioned.xml",
+            motordb unversioned = io.ReadXMLFileApplyXSLT(Write("unversioned.xml",
                 "<mdb:motordb xmlns:mdb=\"http://www.a-m-c.com/motordb\"><MotorManufacturer Name=\"Old\"/></mdb:motordb>"), out sError);
             Assert.Equal("Old", unversioned.MotorManufacturer[0].Name);
 
@@ -146,7 +146,7 @@ namespace MotionControl.Tests
             CultureInfo.CurrentCulture = comma;
             try
             {
-                motordb migrated = io.ReadXMLFileApplyXLST(Write("old.xml", Database("1.0", Manufacturer("Old", "M1"))), out sError);
+                motordb migrated = io.ReadXMLFileApplyXSLT(Write("old.xml", Database("1.0", Manufacturer("Old", "M1"))), out sError);
                 Assert.Equal("Migrated", migrated.MotorManufacturer[0].Name);
             }
             finally
