@@ -252,7 +252,7 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
         USB = 2,
         CAN = 3,
         Ethernet = 4,
-        EhterCAT = 5
+        EtherCAT = 5
     };
 
     public enum LoggerType
