@@ -52,7 +52,7 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
 
     public sealed class CANOpenCommChannel : CommChannel
     {
-        protected SerialBaudRate m_eBaudRate;
+        private SerialBaudRate m_eBaudRate;
         private uint m_uiAddress;
 
         public CANOpenCommChannel() : base(IfcType.CAN) { }
@@ -155,7 +155,7 @@ namespace braretec.motion.fieldbus.fieldbusdotnet
     };
     public sealed partial class USBCommChannel : SerialCommChannel
     {
-        protected int m_iDeviceID;
+        private int m_iDeviceID;
 
         public USBCommChannel() : base(IfcType.USB)
         {
